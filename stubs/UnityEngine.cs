@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using System.Reflection;
 namespace UnityEngine;
 public class Object {
-	public string name;
-	public float destroyDelay = -1; public bool keptOnLoad;
+	public string name; public float destroyDelay = -1; public bool keptOnLoad;
 	public static void Destroy(Object obj, float t = 0) => obj.destroyDelay = t;
 	public static void DontDestroyOnLoad(Object obj) => obj.keptOnLoad = true;
 }

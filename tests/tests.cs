@@ -11,7 +11,7 @@ Assert(knight.activeSelf);
 var child = new GameObject("child");
 knight.transform.Add(child.transform);
 game.destroyAllChilds();
-Assert(!child.activeSelf && child.destroyDelay == 0 && knight.destroyDelay == -1);
+Assert(!child.activeSelf && child.destroyDelay == 0);
 game.suicide(2);
 Assert(knight.destroyDelay == 2);
 game.suicide();

@@ -9,6 +9,10 @@ public class UniqueComponent<T> : MyMonoBehaviour where T : Component
 	}
 
 	private void Awake() {
+		if (Instance != null) {
+			suicide();
+			return;
+		}
 		Instance = GetComponent<T>();
 		immortal();
 		initialize();
